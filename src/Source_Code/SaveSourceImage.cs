@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class SaveSourceImage : MonoBehaviour
+{
+    public SaveSourceImage()
+    {
+        Save = false;
+    }
+
+    void Start()
+    {
+
+    }
+
+    private void Update()
+    {
+        if (Save)
+        {
+            Save = false;
+
+            Sprite sprite = image.sprite;
+            Texture2D texture = sprite.texture;
+            byte[] bytes = texture.EncodeToPNG();
+            System.IO.File.WriteAllBytes("C:/Item Images/Background.png", bytes);
+        }
+    }
+}
