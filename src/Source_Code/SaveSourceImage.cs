@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class SaveSourceImage : MonoBehaviour
 {
+    public bool Save;
+    public Image image;
+
     public SaveSourceImage()
     {
         Save = false;
