@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class SaveSourceImage : MonoBehaviour
+public class SaveSourceImage : MonoBehaviour
 {
     public bool Save;
     public Image image;
