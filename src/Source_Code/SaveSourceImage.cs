@@ -6,11 +6,6 @@ public class SaveSourceImage : MonoBehaviour
     public bool Save;
     public Image image;
 
-    public SaveSourceImage()
-    {
-        Save = false;
-    }
-
     void Start()
     {
 
